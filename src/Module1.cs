@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+internal static class Module1
+{
+    public static int sudokustep;
+    public static List<string> steps = new List<string> { new string(' ', 81) };
+
+    public static unsafe void nv(std.NativePointerPair* t, std.NativePointerPair* x)
+    {
+        *t = *x;
+    }
+
+    public static unsafe void nu(std.NativeSwappable* t, std.NativeSwappable* x)
+    {
+        *t = *x;
+    }
+
+    public static unsafe void nw(std.NativeDestructible* t, std.NativeDestructible* x)
+    {
+        *t = *x;
+    }
+
+    [System.STAThread]
+    static void Main()
+    {
+        Application.Run(new sudoku());
+    }
+}
