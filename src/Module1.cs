@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 internal static class Module1
 {
@@ -24,6 +23,6 @@ internal static class Module1
     [System.STAThread]
     static void Main()
     {
-        Application.Run(new sudoku());
+        System.Windows.Forms.Application.Run(new sudoku());
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 class test
@@ -28,7 +27,7 @@ class test
             shown += grid[i % 9, i / 9].Value;
         }
         failed += shown == "Step 0Step 0" ? 0 : 1;
-        Console.WriteLine(2 - failed + " passed, " + failed + " failed");
+        System.Console.WriteLine(2 - failed + " passed, " + failed + " failed");
         return failed;
     }
 }
