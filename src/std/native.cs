@@ -14,7 +14,7 @@ namespace std
         /// </summary>
         public static unsafe void CopyFrom(NativePointerPair* t, NativePointerPair* x)
         {
-            Module1.nv(t, x);
+            Module1.copy(t, x);
         }
     }
 
@@ -25,7 +25,7 @@ namespace std
     {
         public static unsafe void MoveFrom(NativeSwappable* t, NativeSwappable* x)
         {
-            Module1.nu(t, x);
+            Module1.move(t, x);
         }
     }
 
@@ -36,7 +36,7 @@ namespace std
     {
         public static unsafe void Reset(NativeDestructible* t, NativeDestructible* x)
         {
-            Module1.nw(t, x);
+            Module1.reset(t, x);
         }
     }
 }
